@@ -1,0 +1,15 @@
+using SytaNo.Model;
+
+namespace SytaNo.Model
+{
+    /// <summary>
+    /// Each row of the daily balance list, with its count, debit and credit amounts.
+    /// </summary>
+    public  class GunlukDengeBinding
+    {
+        public decimal? Adet { get; set; }
+        public string Hesap { get; set; }
+        public decimal? Borc { get; set; }
+        public decimal? Alacak { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using BrariVan.Models;
+using BrariVan.Models.Response;
+using SytaNo.Sabitler;
+using System.Threading.Tasks;
+
+namespace SytaNo.Servis
+{
+    public class LoginServis : ServisBase
+    {
+        public async Task<LoginRS> TesisLisansKullaniciKontrol(string pKullaniciAd,string pSifre)  
+        {
+            string _CihazLicansKey = LocalDBServis.CihazLisansKeyGetir();
+            LoginRS r = new LoginRS { CihazKey = _CihazLicansKey, Kullanici = new Kullanici { KullaniciAd = pKullaniciAd, Sifre = pSifre } };
+            LoginRS loginRs = await Gonder<LoginRS, LoginRS>("login", "mobillogin", r);
+            return loginRs;
+        }
+    }
+}

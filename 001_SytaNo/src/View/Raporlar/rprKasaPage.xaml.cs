@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace SytaNo.View.Raporlar
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class rprKasaPage : ContentPage
+    {
+        public rprKasaPage()
+        {
+            // InitializeComponent loads the compiled XAML layout; named elements are unset until
+            // it runs.
+            InitializeComponent();
+        }
+
+    }
+}
