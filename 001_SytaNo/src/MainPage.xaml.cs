@@ -5,9 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using SkiaSharp;
 using Xamarin.Forms;
 using EvneRa;
-using SytaNo.ViewModel;
 using SytaNo.Model;
-using SytaNo.View.Popups;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 
 namespace SytaNo
@@ -27,6 +25,7 @@ namespace SytaNo
         {
             BaglantiYok = baglantiYok;
             InitializeComponent();
+            TahsilatListesi.ItemTemplate = TutarSatiriSablonu();
             // ViewModel reads the BindingContext, so it must already be set to an AnaSayfaBinding
             // when this constructor runs.
             if (ViewModel.AnaSayfaVievModel.RestoranVersiyonuMu)

@@ -1,6 +1,4 @@
 using BrariVan.Models.ViewModel;
-using BrariVan.Models.Model;
-using SytaNo.Models.Model;
 using SytaNo.Servis;
 using System;
 using System.Collections.Generic;

@@ -6,9 +6,7 @@ using System.Threading.Tasks;
  
 
 using BrariVan.Models;
-using BrariVan.Models.Response;
 using BrariVan.Models.ViewModel;
-using SytaNo.Menu.View;
 using SytaNo.Sabitler;
 using SytaNo.Servis;
 using Xamarin.Forms;

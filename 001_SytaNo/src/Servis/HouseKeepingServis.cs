@@ -1,13 +1,9 @@
 using BrariVan.Models.ViewModel;
 using BrariVan.Models;
-using BrariVan.Models.Model;
-using SytaNo.Models.Model;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Net.Http;
-using SytaNo.Models.ViewModel;
-using BrariVan.Models.Response; 
 using SytaNo.Sabitler;
 using Tuple = System.Tuple;
 

@@ -1,5 +1,4 @@
 using BrariVan.Models;
-using BrariVan.Models.Response;
 using SytaNo.Sabitler;
 using System.Threading.Tasks;
 
@@ -9,7 +8,7 @@ namespace SytaNo.Servis
     {
         public async Task<LoginRS> TesisLisansKullaniciKontrol(string pKullaniciAd,string pSifre)  
         {
-            string _CihazLicansKey = LocalDBServis.CihazLisansKeyGetir();
+            string _CihazLicansKey = Login.CihazLisansKeyGetir();
             LoginRS r = new LoginRS { CihazKey = _CihazLicansKey, Kullanici = new Kullanici { KullaniciAd = pKullaniciAd, Sifre = pSifre } };
             LoginRS loginRs = await Gonder<LoginRS, LoginRS>("login", "mobillogin", r);
             return loginRs;

@@ -1,5 +1,4 @@
 using BrariVan.Models.ViewModel;
-using SytaNo.Models.Model;
 using SytaNo.Sabitler;
 using System;
 using System.Collections.Generic;

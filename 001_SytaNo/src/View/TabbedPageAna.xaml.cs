@@ -1,5 +1,4 @@
 using SytaNo.View.HouseKeeping;
-using SytaNo.Helper;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SytaNo.Sabitler;

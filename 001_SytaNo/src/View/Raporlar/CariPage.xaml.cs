@@ -1,7 +1,4 @@
 using Newtonsoft.Json;
-using SytaNo.Controller;
-using SytaNo.Controller.Raporlar;
-using SytaNo.Model.Raporlar;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -4,8 +4,6 @@ using Xamarin.Forms.Xaml;
 using Newtonsoft.Json;
 using System.Net.Http;
 using SytaNo.Model;
-using EvneRa.Model.Stok;
-using Xamarin.CommunityToolkit.Extensions;
 using SytaNo.Servis;
 
 namespace SytaNo.View.Raporlar

@@ -1,4 +1,3 @@
-using Model;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,6 +1,5 @@
 using SytaNo.Model;
 using SytaNo.Servis;
-using BrariVan.Model;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

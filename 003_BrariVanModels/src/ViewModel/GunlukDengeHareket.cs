@@ -5,7 +5,7 @@ namespace SytaNo.Model
     /// <summary>
     /// Each row of the daily balance list, with its count, debit and credit amounts.
     /// </summary>
-    public  class GunlukDengeBinding
+    public  class GunlukDengeHareket
     {
         public decimal? Adet { get; set; }
         public string Hesap { get; set; }
