@@ -8,6 +8,11 @@ namespace SytaNo.View.Raporlar
     {
         public rprKasaPage()
         {
+            Resources = new ResourceDictionary
+            {
+                { "RaporDataTemplate", CreateKasaItemTemplate() },
+                { "RaporDataTemplateGroup", CreateGroupHeaderTemplate() }
+            };
             // InitializeComponent loads the compiled XAML layout; named elements are unset until
             // it runs.
             InitializeComponent();
