@@ -184,21 +184,15 @@ internal static class Govde
             ? JsonAyar.TarihCoz(e.GetString())
             : throw new FormatException($"Tarih bekleniyordu: {e.GetRawText()}");
 
-    public static int Sayi(JsonElement e)
-    {
-        if (e.ValueKind == JsonValueKind.Number && e.TryGetInt32(out int sayi))
-            return sayi;
-        if (e.ValueKind == JsonValueKind.String
-            && int.TryParse(e.GetString(), NumberStyles.Integer, CultureInfo.InvariantCulture, out sayi))
-            return sayi;
-        throw new FormatException($"Tam sayı bekleniyordu: {e.GetRawText()}");
-    }
+    public static int Sayi(JsonElement e) =>
+        e.ValueKind == JsonValueKind.Number && e.TryGetInt32(out int sayi)
+            ? sayi
+            : throw new FormatException($"Tam sayı bekleniyordu: {e.GetRawText()}");
 
     public static bool Mantik(JsonElement e) => e.ValueKind switch
     {
         JsonValueKind.True => true,
         JsonValueKind.False => false,
-        JsonValueKind.String when bool.TryParse(e.GetString(), out bool b) => b,
         _ => throw new FormatException($"true/false bekleniyordu: {e.GetRawText()}"),
     };
 
