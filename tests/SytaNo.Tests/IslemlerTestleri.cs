@@ -1,5 +1,6 @@
 using BrariVan.Models.ViewModel;
 using HeadlessHost;
+using Plugin.Settings;
 using SytaNo.Model;
 using SytaNo.View;
 using SytaNo.View.HouseKeeping;
@@ -44,7 +45,7 @@ namespace SytaNo.Tests
         }
 
         [Fact]
-        public void Cariler_borclulari_ve_alacaklilari_listeler()
+        public void Cariler_borclulari_ve_alacaklilari_listeler_hatayi_gosterir()
         {
             Ortam.KayitliTesis();
             var cari = (CariBinding)Sec(Islemler(Ortam.Baslat()), "Cariler").BindingContext;
@@ -57,6 +58,11 @@ namespace SytaNo.Tests
             cari.AlacakilarCommand.Execute(null);
             Ortam.Bekle(() => cari.RaporViewModel.Single().Unvan != "Mavi Tur", "alacaklılar");
             Assert.Equal(-1200, Assert.Single(cari.RaporViewModel, c => c.Unvan == "Kaya İnşaat").Bakiye);
+
+            CrossSettings.Current.AddOrUpdateValue("DefaultServer", "127.0.0.1:" + GirisDinleyici.BosPort());
+            cari.BorclularCommand.Execute(null);
+            Ortam.Bekle(() => !cari.Mesgul && HeadlessPlatform.Alerts.Count == 2, "borçlular hatası");
+            Assert.StartsWith("Hata: ", HeadlessPlatform.Alerts[1]);
         }
 
         /// <summary>

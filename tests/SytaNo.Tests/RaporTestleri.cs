@@ -1,4 +1,6 @@
 using System.Globalization;
+using HeadlessHost;
+using Plugin.Settings;
 using SytaNo.Model;
 using SytaNo.View;
 using SytaNo.View.Raporlar;
@@ -52,33 +54,34 @@ namespace SytaNo.Tests
 
         static string Tutar(double tutar) => tutar.ToString("#,#.00");
 
+        static readonly (string Dugme, Type Sayfa)[] Raporlar =
+        {
+            ("Aktif Folyolar Raporu", typeof(rprAktifFolyolarPage)),
+            ("Günlük Denge Raporu", typeof(rprGunlukDengePage)),
+            ("Günlük Detaylı Denge Raporu", typeof(rprGunlukDetayliDengePage)),
+            ("Forecast Raporu", typeof(rprForecastPage)),
+            ("Detaylı Forecast Raporu", typeof(rprDetayliForecastPage)),
+            ("Günlük Rezervasyon Listesi", typeof(rprGunlukRezervasyonListesiPage)),
+            ("Gelecekler Listesi", typeof(rprGeleceklerListesiPage)),
+            ("Gidecekler Listesi", typeof(rprGideceklerListesiPage)),
+            ("Oda Fiyat Listesi", typeof(rprOdaFiyatListesiPage)),
+            ("İçerdekiler Listesi", typeof(rprIcerdekilerListesiPage)),
+            ("Kasa Raporu", typeof(rprKasaPage)),
+            ("Flash Hareketler Raporu", typeof(rprFlashHareketPage)),
+            ("Muhasebe Kasa Durum", typeof(rprMuhasebeKasaPage)),
+            ("Harcamalar", typeof(rprHarcamalarPage)),
+        };
+
         [Fact]
         public void Raporlar_menusu_her_dugmede_raporunu_acar_ve_menuyu_kapatir()
         {
-            var raporlar = new (string Dugme, Type Sayfa)[]
-            {
-                ("Aktif Folyolar Raporu", typeof(rprAktifFolyolarPage)),
-                ("Günlük Denge Raporu", typeof(rprGunlukDengePage)),
-                ("Günlük Detaylı Denge Raporu", typeof(rprGunlukDetayliDengePage)),
-                ("Forecast Raporu", typeof(rprForecastPage)),
-                ("Detaylı Forecast Raporu", typeof(rprDetayliForecastPage)),
-                ("Günlük Rezervasyon Listesi", typeof(rprGunlukRezervasyonListesiPage)),
-                ("Gelecekler Listesi", typeof(rprGeleceklerListesiPage)),
-                ("Gidecekler Listesi", typeof(rprGideceklerListesiPage)),
-                ("Oda Fiyat Listesi", typeof(rprOdaFiyatListesiPage)),
-                ("İçerdekiler Listesi", typeof(rprIcerdekilerListesiPage)),
-                ("Kasa Raporu", typeof(rprKasaPage)),
-                ("Flash Hareketler Raporu", typeof(rprFlashHareketPage)),
-                ("Muhasebe Kasa Durum", typeof(rprMuhasebeKasaPage)),
-                ("Harcamalar", typeof(rprHarcamalarPage)),
-            };
             Ortam.KayitliTesis();
             var menu = Ortam.Sekme<RaporlarPage>(Ortam.Baslat());
             Assert.True(menu.IsPresented);
-            Assert.Equal(raporlar.Select(r => r.Dugme),
+            Assert.Equal(Raporlar.Select(r => r.Dugme),
                 Ortam.Hepsi(menu.Master).OfType<Button>().Select(b => b.Text));
 
-            foreach (var (dugme, sayfa) in raporlar)
+            foreach (var (dugme, sayfa) in Raporlar)
             {
                 menu.IsPresented = true;
                 Ortam.Tikla(menu.Master, dugme);
@@ -342,6 +345,19 @@ namespace SytaNo.Tests
             Getir(rapor.DataGetirCommand, () => rapor.Mesgul, "Harcamalar");
             Assert.Equal(new[] { "Mutfak" }, rapor.RaporViewModel.Select(h => h.KasaHareketGrupAd));
             Assert.Equal((3300d, 100d), (rapor.ToplamTL, rapor.ToplamDoviz));
+        }
+
+        [Fact]
+        public void Sunucuya_ulasilamayinca_her_rapor_mesgulu_birakir_ve_hatayi_gosterir()
+        {
+            foreach (var (dugme, _) in Raporlar)
+            {
+                dynamic rapor = Sayfa(dugme).BindingContext;
+                CrossSettings.Current.AddOrUpdateValue("DefaultServer", "127.0.0.1:" + GirisDinleyici.BosPort());
+                rapor.DataGetirCommand.Execute(null);
+                Ortam.Bekle(() => !rapor.Mesgul && HeadlessPlatform.Alerts.Count == 2, dugme + " hatası");
+                Assert.StartsWith("Hata: ", HeadlessPlatform.Alerts[1]);
+            }
         }
 
         [Fact]

@@ -45,6 +45,17 @@ namespace SytaNo.Tests
         }
 
         [Fact]
+        public void Kayitli_sunucuya_ulasilamazsa_ana_sekmeler_bos_panoyla_acilir()
+        {
+            Ortam.KayitliTesis("127.0.0.1:" + GirisDinleyici.BosPort());
+            var sekmeler = Assert.IsType<TabbedPageAna>(Ortam.Baslat().MainPage);
+
+            Assert.Equal(4, sekmeler.Children.Count);
+            Assert.Equal(0, ((AnaSayfaBinding)sekmeler.Children[0].BindingContext).AnaSayfaVievModel.DoluOda);
+            Assert.Equal(new[] { "Hata: Sunucuya bağlanamadı" }, HeadlessPlatform.Alerts);
+        }
+
+        [Fact]
         public void HouseKeeping_tesisi_housekeeping_ve_hesap_sekmeleriyle_acilir()
         {
             Ortam.KayitliTesis(houseKeepingMi: true);

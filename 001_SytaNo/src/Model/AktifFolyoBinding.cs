@@ -39,8 +39,10 @@ namespace SytaNo.Model
                 AktifFolyoViewModel = await _RaporServis.AktifFolyoGetir(_raporTarih);
                 Mesgul = false;
             }
-            catch (Exception)
-            { 
+            catch (Exception ex)
+            {
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 
@@ -78,6 +80,7 @@ namespace SytaNo.Model
 			{
 				_raporTarih = value;
 				var raporTarih = new PropertyChangedEventArgs(nameof(RaporTarih));
+				PropertyChanged?.Invoke(this, raporTarih);
 			}
 		}
 	}

@@ -105,7 +105,7 @@ namespace SytaNo.Model
                         if (currentDoluOda == "") currentDoluOda = "0";
                         if (dbDoluOda != Convert.ToInt32(currentDoluOda))
                         {
-                                Plugin.Settings.CrossSettings.Current.AddOrUpdateValue("DOLU_ODA", dbDoluOda);
+                                Plugin.Settings.CrossSettings.Current.AddOrUpdateValue("DOLU_ODA", dbDoluOda.ToString());
                                 PlaySound();
                         }
                     }
@@ -124,7 +124,7 @@ namespace SytaNo.Model
         {
         }
 
-        public BrariVan.Models.ViewModel.AnaSayfaVM AnaSayfaVievModel { get; set; }
+        public BrariVan.Models.ViewModel.AnaSayfaVM AnaSayfaVievModel { get; set; } = new BrariVan.Models.ViewModel.AnaSayfaVM();
 
 
 

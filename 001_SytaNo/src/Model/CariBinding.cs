@@ -53,8 +53,10 @@ namespace SytaNo.Model
                 RaporViewModel = await servis.CarilerGetir(pBorcAlacak);
                 Mesgul = false;
             }
-            catch (Exception)
-            { 
+            catch (Exception ex)
+            {
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 

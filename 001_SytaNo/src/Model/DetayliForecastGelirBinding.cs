@@ -66,13 +66,15 @@ namespace SytaNo.Model
                 ToplamKapasiteAlt = DetayliForecastGelirViewModel.Sum(x => x.RaporHareketler.Sum(y => y.Kapasite));
                 ToplamDoluAlt = DetayliForecastGelirViewModel.Sum(x => x.RaporHareketler.Sum(y => y.DoluOda));
                 ToplamOdaGelirAlt = DetayliForecastGelirViewModel.Sum(x => x.RaporHareketler.Sum(y => y.ToplamGelir));
-                ToplamDolulukAlt = 100d * (ToplamDoluAlt) / (ToplamKapasiteAlt);
-                ToplamOrtOdaGelirkAlt = _ToplamOdaGelirAlt / (_ToplamDoluAlt);
+                ToplamDolulukAlt = ToplamKapasiteAlt == 0 ? 0 : 100d * (ToplamDoluAlt) / (ToplamKapasiteAlt);
+                ToplamOrtOdaGelirkAlt = _ToplamDoluAlt == 0 ? 0 : _ToplamOdaGelirAlt / (_ToplamDoluAlt);
 
                 Mesgul = false;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 

@@ -53,8 +53,8 @@ namespace SytaNo.Model
         {
             try
             {
-                // The busy flag is raised before the request and cleared only after both totals
-                // are set.
+                // The busy flag is raised before the request and cleared once both totals are
+                // set, or by the catch when the request or the sums fail.
                 Mesgul = true;
 
                 RaporViewModel = await _RaporServis.HarcamalarGetir(RaporTarih,RaporTarih2, SeciliDoviz.DovizId);
@@ -65,9 +65,10 @@ namespace SytaNo.Model
                 ToplamDoviz = RaporViewModel.Sum(x => x.DovizTutar);
                 Mesgul = false;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
         public Command DataGetirCommand { get; }

@@ -46,15 +46,16 @@ namespace SytaNo.Model
                 IcerdekilerViewModel = await _RaporServis.IcerdekilerGetir(_raporTarih);
                 Mesgul = false;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 
         /// <summary>
         /// The busy flag stays true from the start of the request until the result has been
-        /// assigned.
+        /// assigned or the request has failed.
         /// </summary>
         public bool Mesgul
         {
@@ -86,6 +87,7 @@ namespace SytaNo.Model
             {
                 _raporTarih = value;
                 PropertyChangedEventArgs ea = new PropertyChangedEventArgs(nameof(RaporTarih));
+                PropertyChanged?.Invoke(this, ea);
             }
         }
     }

@@ -47,7 +47,8 @@ namespace SytaNo.Model
             }
             catch (Exception ex)
             {
-                
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
         /// <summary>

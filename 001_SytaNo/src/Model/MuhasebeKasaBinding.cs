@@ -36,6 +36,8 @@ namespace SytaNo.Model
             }
             catch (Exception ex)
             {
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 

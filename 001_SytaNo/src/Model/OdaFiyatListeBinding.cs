@@ -38,7 +38,8 @@ namespace SytaNo.Model
             }
             catch (Exception ex)
             {
-
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
         public bool Mesgul
@@ -83,6 +84,7 @@ namespace SytaNo.Model
             {
                 _raporTarih = value;
                 var args = new PropertyChangedEventArgs(nameof(RaporTarih));
+                PropertyChanged?.Invoke(this, args);
             }
         }
     }

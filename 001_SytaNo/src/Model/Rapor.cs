@@ -37,7 +37,7 @@ namespace SytaNo.Model
             RaporTarih2 = new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month));
             Dovizler = Login.Dovizler;
             // This is null when no currency matches Login.OtelDovizID. A load would then fail when
-            // it reads SeciliDoviz.DovizId, and the catch below would swallow that failure.
+            // it reads SeciliDoviz.DovizId, and the catch below would show that failure.
             SeciliDoviz = Login.Dovizler.Where(x => x.DovizId == Login.OtelDovizID).ToList().FirstOrDefault();
             // The task is neither awaited nor stored. Each command execution starts an independent
             // load, so overlapping loads can finish in any order and the last to finish wins.
@@ -58,8 +58,8 @@ namespace SytaNo.Model
             try
             {
                 Mesgul = true;
-                // If the service call or the grouping throws, Mesgul is never reset to false, so
-                // the busy indicator stays on until a later load succeeds.
+                // If the service call or the grouping throws, the catch clears Mesgul and shows
+                // the error.
                 List<FlashHareketModel> list = await _RaporServis.FlashHareketGetir(RaporTarih, RaporTarih2, SeciliDoviz.DovizId);
 
                 // Each group carries its four column sums alongside its rows. A group built from
@@ -76,7 +76,8 @@ namespace SytaNo.Model
             }
             catch (Exception ex)
             {
-
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 
@@ -243,15 +244,14 @@ namespace SytaNo.Model
                 ToplamBosAlt = ForecastModel.Sum(x => x.BosOdaSayisi);
                 ToplamKisiAlt = ForecastModel.Sum(x => x.VerilenTarihteKalanKisiSayisi);
                 // Occupancy is the percentage of filled capacity across the whole range. For
-                // example, 150 full out of 200 capacity gives 75.0. If the total capacity is 0,
-                // the double division yields NaN, or Infinity when some rooms are full, instead of
-                // throwing.
-                ToplamDolulukAlt = ((double)ToplamDoluAlt / (double)ToplamKapasiteAlt) * 100;
+                // example, 150 full out of 200 capacity gives 75.0; no capacity gives 0.
+                ToplamDolulukAlt = ToplamKapasiteAlt == 0 ? 0 : ((double)ToplamDoluAlt / (double)ToplamKapasiteAlt) * 100;
                 Mesgul = false;
             }
             catch (Exception ex)
             {
-
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 
@@ -424,7 +424,8 @@ namespace SytaNo.Model
             }
             catch (Exception ex)
             {
-
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 
@@ -539,7 +540,8 @@ namespace SytaNo.Model
             }
             catch (Exception ex)
             {
-
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 
@@ -648,7 +650,8 @@ namespace SytaNo.Model
             }
             catch (Exception ex)
             {
-
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 
@@ -682,10 +685,6 @@ namespace SytaNo.Model
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        /// <summary>
-        /// The setter here stores the value but raises no PropertyChanged, so a binding is not told
-        /// when the date changes.
-        /// </summary>
         public DateTime RaporTarih
         {
             get
@@ -697,6 +696,7 @@ namespace SytaNo.Model
             {
                 this._raporTarih = value;
                 var e = new PropertyChangedEventArgs(nameof(RaporTarih));
+                PropertyChanged?.Invoke(this, e);
             }
         }
     }
@@ -741,7 +741,8 @@ namespace SytaNo.Model
             }
             catch (Exception ex)
             {
-
+                Mesgul = false;
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
         }
 

@@ -47,14 +47,14 @@ namespace SytaNo.Model
                 RaporViewModel = RezervasyonListesiModelList.GroupBy(hareket => new { hareket.RezervasyonDurumAd, hareket.Tip })
                     .Select(hareketGroup => new RezervasyonListesiGrup(hareketGroup.Key.RezervasyonDurumAd, hareketGroup.Key.Tip, hareketGroup.ToList())).ToList();
                 // The sums are nullable; .Value is read directly, so if every OdaAdet is null it
-                // throws and the catch leaves the previous totals showing. With no rows the sum is
-                // 0, not null.
+                // throws, the catch shows the error and the previous totals stay. With no rows the
+                // sum is 0, not null.
                 ToplamOda = RaporViewModel.Sum(x => x.RaporHareketler.Sum(y => y.OdaAdet)).Value;
                 ToplamKisi = RaporViewModel.Sum(x => x.RaporHareketler.Sum(y => y.KisiAdet)).Value;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                await Application.Current.MainPage.DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
             }
             finally
             {

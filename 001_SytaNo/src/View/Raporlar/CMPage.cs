@@ -36,35 +36,42 @@ namespace SytaNo.View.Raporlar
             if (!PanelSayfasi(e.Url))
                 return;
 
-            Task.Run(async () =>
+            Device.BeginInvokeOnMainThread(async () =>
             {
-                var login = await tarayici.EvaluateJavaScriptAsync("$(\"#LoginOlmali\").val()");
-                if(login=="1" && deneme < 3)
+                try
                 {
-                    var KonUser = Plugin.Settings.CrossSettings.Current.GetValueOrDefault(KeyGetir("APP_U"), "", "");
-                    var KonPass = Plugin.Settings.CrossSettings.Current.GetValueOrDefault(KeyGetir("APP_P"), "", "");
-                    if (!string.IsNullOrEmpty(KonUser))
+                    var login = await tarayici.EvaluateJavaScriptAsync("$(\"#LoginOlmali\").val()");
+                    if(login=="1" && deneme < 3)
                     {
-                        deneme++;
-                        await tarayici.EvaluateJavaScriptAsync("$(\"#KullaniciAd\").val(" + JsonConvert.SerializeObject(KonUser) + ")");
-                        await tarayici.EvaluateJavaScriptAsync("$(\"#Sifre\").val(" + JsonConvert.SerializeObject(KonPass) + ")");
-                        await tarayici.EvaluateJavaScriptAsync("$(\"#btnLogin\").click()");
+                        var KonUser = Plugin.Settings.CrossSettings.Current.GetValueOrDefault(KeyGetir("APP_U"), "", "");
+                        var KonPass = await Xamarin.Essentials.SecureStorage.GetAsync(KeyGetir("APP_P"));
+                        if (!string.IsNullOrEmpty(KonUser))
+                        {
+                            deneme++;
+                            await tarayici.EvaluateJavaScriptAsync("$(\"#KullaniciAd\").val(" + JsonConvert.SerializeObject(KonUser) + ")");
+                            await tarayici.EvaluateJavaScriptAsync("$(\"#Sifre\").val(" + JsonConvert.SerializeObject(KonPass) + ")");
+                            await tarayici.EvaluateJavaScriptAsync("$(\"#btnLogin\").click()");
+                        }
+                    }
+                    else
+                    {
+                        var user = await tarayici.EvaluateJavaScriptAsync("$(\"#APP_U\").val()");
+                        var pass = await tarayici.EvaluateJavaScriptAsync("$(\"#APP_P\").val()");
+
+                        if(!string.IsNullOrEmpty(user))
+                        {
+                            deneme = 0;
+                            Plugin.Settings.CrossSettings.Current.AddOrUpdateValue(KeyGetir("APP_U"), user, null);
+                            await Xamarin.Essentials.SecureStorage.SetAsync(KeyGetir("APP_P"), pass);
+                            Plugin.Settings.CrossSettings.Current.Remove(KeyGetir("APP_P"));
+
+                        }
                     }
                 }
-                else
+                catch (Exception ex)
                 {
-                    var user = await tarayici.EvaluateJavaScriptAsync("$(\"#APP_U\").val()");
-                    var pass = await tarayici.EvaluateJavaScriptAsync("$(\"#APP_P\").val()");
-
-                    if(!string.IsNullOrEmpty(user))
-                    {
-                        deneme = 0;
-                        Plugin.Settings.CrossSettings.Current.AddOrUpdateValue(KeyGetir("APP_U"), user, null);
-                        Plugin.Settings.CrossSettings.Current.AddOrUpdateValue(KeyGetir("APP_P"), pass, null);
-
-                    }
+                    await DisplayAlert("Hata", ex.GetBaseException().Message, "Tamam");
                 }
-
             });
         }
 
